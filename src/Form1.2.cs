@@ -104,7 +104,7 @@ namespace WyslijPIT
             //// Get an XGraphics object for drawing
             XGraphics gfxPDF = XGraphics.FromPdfPage(page);
             // czcionka
-            xfont1 = new PdfSharp.Drawing.XFont("Arial", 10, PdfSharp.Drawing.XFontStyle.Bold);
+            xfont1 = new PdfSharp.Drawing.XFont("Arial", 10, PdfSharp.Drawing.XFontStyleEx.Bold);
 
 
 
@@ -123,7 +123,7 @@ namespace WyslijPIT
                 {
                     // This field uses 7.5 pt bold, smaller than the 10 pt bold used for every
                     // other field.
-                    PdfSharp.Drawing.XFont czcionkaWzrok = new PdfSharp.Drawing.XFont("Arial", 7.5, PdfSharp.Drawing.XFontStyle.Bold);
+                    PdfSharp.Drawing.XFont czcionkaWzrok = new PdfSharp.Drawing.XFont("Arial", 7.5, PdfSharp.Drawing.XFontStyleEx.Bold);
 
                     tekstParametryPola = tekstWzrok;
                     parametr_NumerStrony = 0;
@@ -470,7 +470,7 @@ namespace WyslijPIT
             //// Get an XGraphics object for drawing
             gfxPDF = XGraphics.FromPdfPage(page);
             // czcionka
-            xfont1 = new PdfSharp.Drawing.XFont("Arial", 10, PdfSharp.Drawing.XFontStyle.Bold);
+            xfont1 = new PdfSharp.Drawing.XFont("Arial", 10, PdfSharp.Drawing.XFontStyleEx.Bold);
 
             // Holds the slot text with its spaces removed before wstawSpacjeCoTrzyCyfry regroups
             // it.

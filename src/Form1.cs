@@ -222,7 +222,7 @@ namespace WyslijPIT
             PdfSharp.Drawing.XGraphics gfx = PdfSharp.Drawing.XGraphics.FromPdfPage(strona);
             // Page one uses 10-point bold Arial. Pages two and three switch to 9 point further
             // down.
-            xfont1 = new PdfSharp.Drawing.XFont("Arial", 10, PdfSharp.Drawing.XFontStyle.Bold);
+            xfont1 = new PdfSharp.Drawing.XFont("Arial", 10, PdfSharp.Drawing.XFontStyleEx.Bold);
             #region wstawienie danych na 1 stronę i ewentualnego UPO
 
             // The annotation needs both the receipt file on disk and statusNIP, and with either
@@ -236,7 +236,7 @@ namespace WyslijPIT
                 {
                     // The annotation uses a smaller 8-point font and is drawn from x 334, y 63 at
                     // the top of page one.
-                    PdfSharp.Drawing.XFont xfontUPO = new PdfSharp.Drawing.XFont("Arial", 8, PdfSharp.Drawing.XFontStyle.Bold);
+                    PdfSharp.Drawing.XFont xfontUPO = new PdfSharp.Drawing.XFont("Arial", 8, PdfSharp.Drawing.XFontStyleEx.Bold);
                     e = adnotacje;
                     fi2 = 0;
                     odstep = (334 + fi2);
@@ -1100,6 +1100,8 @@ namespace WyslijPIT
             // holds the filled page one even when pages two and three are skipped or fail part
             // way.
             doc.Save(zmodyfikowanyPdf);
+            doc.Close();
+            doc = PdfSharp.Pdf.IO.PdfReader.Open(zmodyfikowanyPdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Modify);
             #endregion
             #region wstawienie danych na 2 stronę
             // Pages two and three are filled only when statusNIP is true. The page indices are
@@ -1110,7 +1112,7 @@ namespace WyslijPIT
                 gfx = PdfSharp.Drawing.XGraphics.FromPdfPage(strona);
                 // From here text is 9 point. This overwrites the shared xfont1 field for the rest
                 // of the method.
-                xfont1 = new PdfSharp.Drawing.XFont("Arial", 9, PdfSharp.Drawing.XFontStyle.Bold);
+                xfont1 = new PdfSharp.Drawing.XFont("Arial", 9, PdfSharp.Drawing.XFontStyleEx.Bold);
 
                 // From here the amounts are right-aligned. With TopRight the text ends at the
                 // rectangle's right edge, which is odstep plus the page width, so a negative
@@ -2382,13 +2384,15 @@ namespace WyslijPIT
 
                 // Page two is saved before page three is started.
                 doc.Save(zmodyfikowanyPdf);
+                doc.Close();
+                doc = PdfSharp.Pdf.IO.PdfReader.Open(zmodyfikowanyPdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Modify);
 
                 strona = doc.Pages[2];
                 gfx = PdfSharp.Drawing.XGraphics.FromPdfPage(strona);
                 // Page three uses two right-aligned columns, ending at the page width less 197 and
                 // less 39. Positions 101 to 104 sit in both columns at y 61 and 85, and 105 sits
                 // at y 107 in the right column.
-                xfont1 = new PdfSharp.Drawing.XFont("Arial", 9, PdfSharp.Drawing.XFontStyle.Bold);
+                xfont1 = new PdfSharp.Drawing.XFont("Arial", 9, PdfSharp.Drawing.XFontStyleEx.Bold);
                 if (pozycjeSzczeg[101] != "")
                 {
                     e = pozycjeSzczeg[101];
