@@ -64,15 +64,10 @@ namespace WyslijPIT
         void wypelnijPDF(string plikXML, string plikUPO)
         {
             valuesXML = new ArrayList();
-            foreach (string wiersz in File.ReadAllLines(plikXML))
-            {
-                if (wiersz.Trim() != "")
-                    valuesXML.Add(wiersz.Trim());
-            }
-
             string formularz = "";
-            foreach (string wiersz in valuesXML)
+            foreach (string wiersz in File.ReadAllLines(plikXML).Select(w => w.Trim()).Where(w => w != ""))
             {
+                valuesXML.Add(wiersz);
                 if (wiersz.StartsWith("<KodFormularza") && wiersz.EndsWith(">PIT-11</KodFormularza>")) formularz = "PIT-11";
                 if (wiersz.StartsWith("<KodFormularza") && wiersz.EndsWith(">PIT-4R</KodFormularza>")) formularz = "PIT-4R";
             }
