@@ -316,8 +316,9 @@ namespace WyslijPIT
                             // absolute index of the next space, with a holding the previous one
                             // (the first pass starts from -1), and sets tekst to everything before
                             // that space. The loop stops at the first space at or beyond index 52,
-                            // leaving a at the last space before it.
-                            while (tekst.Length < 52)
+                            // leaving a at the last space before it. When no space follows, IndexOf
+                            // gives -1, indeks stays equal to a, and the loop stops there too.
+                            while (tekst.Length < 52 && indeks != a)
                             {
                                 a = indeks;
                                 indeks = reszta.IndexOf(" ") + a + 1;
@@ -385,9 +386,9 @@ namespace WyslijPIT
             // tablica pozycji szczegolowych
             pozycjeSzczeg = new string[183];
             // Parses the detail section into pozycjeSzczeg, indexed by the number in each
-            // element's tag. Every line between the section markers must hold one whole element
-            // whose tag number has two or three digits: o advances only inside the two branches
-            // below, and Int32.Parse throws a FormatException if the number characters are not
+            // element's tag. A line holds one whole element whose tag number has two or three
+            // digits; a line of any other shape (a comment, say) is skipped at the end of the
+            // pass. Int32.Parse throws a FormatException if the number characters are not
             // digits. Tag numbers must lie between 0 and 182, the bounds of the 183-slot array.
             int o = indeksStronyXMLZacznikPozycjeSzczegolowe + 1;
             // pozycja_maleP is the tag number the parser expects next. It starts at 10, so slots
@@ -433,8 +434,8 @@ namespace WyslijPIT
                         }
                     }
 
-                    // Both increments stay inside the branch. o moves on only after a line has
-                    // been stored.
+                    // Both increments stay inside the branch, so o moves on after a line has been
+                    // stored.
                     o++;
                     pozycja_maleP++;
                 }
@@ -461,6 +462,9 @@ namespace WyslijPIT
                     o++;
                     pozycja_maleP++;
                 }
+
+                if (wiersz.IndexOf(">") != 5 && wiersz.IndexOf(">") != 6)
+                    o++;
             }
 
             // Reopens the file saved above, so the second cycle draws on top of the first page's

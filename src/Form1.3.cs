@@ -89,24 +89,31 @@ namespace WyslijPIT
                 System.IO.File.Move(folder_starePliki + "\\Bledy wysylki.pdf", folder_starePliki + "\\Bledy wysylki_s2.pdf");
             }
             
-            if(System.IO.File.Exists(folder_starePliki + "\\Bledy wysylki_s2.pdf"))
+            try
             {
-				//usun plik na dysku
-				if(System.IO.File.Exists(folder_Binaria + "\\Bledy wysylki.pdf"))
-					System.IO.File.Delete(folder_Binaria + "\\Bledy wysylki.pdf");
-				//przenies plik
-				System.IO.File.Move(folder_starePliki + "\\Bledy wysylki_s2.pdf", s1);
-            }
-            else
-            {
-            	if(System.IO.File.Exists(folder_starePliki +"\\Bledy wysylki_s1.pdf"))
-				{
+	            if(System.IO.File.Exists(folder_starePliki + "\\Bledy wysylki_s2.pdf"))
+	            {
 					//usun plik na dysku
 					if(System.IO.File.Exists(folder_Binaria + "\\Bledy wysylki.pdf"))
 						System.IO.File.Delete(folder_Binaria + "\\Bledy wysylki.pdf");
 					//przenies plik
-					System.IO.File.Move(folder_starePliki +"\\Bledy wysylki_s1.pdf", s1);
-				}
+					System.IO.File.Move(folder_starePliki + "\\Bledy wysylki_s2.pdf", s1);
+	            }
+	            else
+	            {
+	            	if(System.IO.File.Exists(folder_starePliki +"\\Bledy wysylki_s1.pdf"))
+					{
+						//usun plik na dysku
+						if(System.IO.File.Exists(folder_Binaria + "\\Bledy wysylki.pdf"))
+							System.IO.File.Delete(folder_Binaria + "\\Bledy wysylki.pdf");
+						//przenies plik
+						System.IO.File.Move(folder_starePliki +"\\Bledy wysylki_s1.pdf", s1);
+					}
+	            }
+            }
+            catch
+            {
+            	MessageBox.Show("Plik z opisem \"Bledy wysylki.pdf\" jest już uruchomiony.");
             }
             
             label13.Visible = false;
@@ -500,6 +507,10 @@ namespace WyslijPIT
             			MessageBox.Show("Posiadasz aktualną wersję programu.");
             		}
             	}
+            }
+            else
+            {
+            	MessageBox.Show("Nie udało się pobrać informacji o wersji programu z serwera.");
             }
         }
         //=================================================== POBRANIE I ZAPISANIE NA DYSKU PLIKU INSTRUKCJI Z SERWERA

@@ -520,9 +520,9 @@ namespace WyslijPIT
                     if (i.Substring(0, 12) == "<PelnaNazwa>")
                     {
                         string nazwiskoLubNazwaPodatnika = i.Substring(12, i.LastIndexOf("<") - 12);
-                        // Names longer than 73 characters are split at a space over two lines.
-                        // Shorter ones are drawn whole on one line at (74, 405).
-                        if (nazwiskoLubNazwaPodatnika.Length > 73)
+                        // Names longer than 73 characters with a space before column 66 are split
+                        // at a space over two lines. Others are drawn whole on one line at (74, 405).
+                        if (nazwiskoLubNazwaPodatnika.Length > 73 && nazwiskoLubNazwaPodatnika.IndexOf(" ") >= 0 && nazwiskoLubNazwaPodatnika.IndexOf(" ") < 66)
                         {
                             int ___index1 = -1;
                             string ___wartosc1 = "";
@@ -533,8 +533,9 @@ namespace WyslijPIT
                             // ___wartosc2 holds the text after the current space, so its first
                             // space plus the previous index plus one is the next space's position
                             // in the full name. The loop stops once the text before that space
-                            // reaches 66 characters.
-                            while (___wartosc1.Length < 66)
+                            // reaches 66 characters, or when no space follows: IndexOf gives -1
+                            // and ___index1 stays equal to ___poprzednieIndex1.
+                            while (___wartosc1.Length < 66 && ___index1 != ___poprzednieIndex1)
                             {
                                 ___poprzednieIndex1 = ___index1;
                                 ___index1 = ___wartosc2.IndexOf(" ") + ___poprzednieIndex1 + 1;
@@ -546,7 +547,8 @@ namespace WyslijPIT
                             // ending at a space that stays under 66 characters. Example: a name of
                             // 80 characters with spaces at 30, 60 and 70. The loop stops at 70,
                             // the first line is characters 0 to 59, and the second line is the 19
-                            // characters after the space at 60.
+                            // characters after the space at 60. When the loop stopped for want of a
+                            // further space, ___poprzednieIndex1 already is the last space.
                             ___wartosc1 = nazwiskoLubNazwaPodatnika.Substring(0, ___poprzednieIndex1);
                             ___wartosc2 = nazwiskoLubNazwaPodatnika.Substring(___poprzednieIndex1 + 1, nazwiskoLubNazwaPodatnika.Length - ___poprzednieIndex1 - 1);
 

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using UglyToad.PdfPig;
 using UglyToad.PdfPig.Content;
@@ -90,6 +91,37 @@ namespace WyslijPIT.Tests
             Assert.DoesNotContain("UPO nr", strony[0]);
             Assert.Equal("", strony[1]);
             Assert.Equal("", strony[2]);
+        }
+
+        // The name loops and the PIT-4R detail parser once never ended on these lines.
+        [Fact]
+        public async Task DlugaNazwaZDlugimOstatnimSlowem_iKomentarzWPozycjach_nieZawieszajaWypelniania()
+        {
+            string folder = NowyFolder();
+            string pit4r = Dane("PIT-4R.xml", folder);
+            File.WriteAllText(pit4r, File.ReadAllText(pit4r)
+                .Replace("PRZYKŁADOWA FIRMA SP. Z O.O.", "PRZEDSIĘBIORSTWO WIELOBRANŻOWE PRODUKCYJNO-HANDLOWO-USŁUGOWO-TRANSPORTOWE")
+                .Replace("<P_16>", "<!-- kwoty za 2025 -->\n    <P_16>"));
+            string pit11 = Dane("PIT-11.xml", folder);
+            File.WriteAllText(pit11, File.ReadAllText(pit11)
+                .Replace("PRZYKŁADOWA FIRMA SP. Z O.O.", "PRZEDSIĘBIORSTWO WIELOBRANŻOWE SPÓŁKA PRODUKCYJNO-HANDLOWO-USŁUGOWO-TRANSPORTOWE"));
+
+            foreach (string xml in new[] { pit4r, pit11 })
+            {
+                Task wypelnianie = Task.Run(() => Wywolaj(new Form1(), "wypelnijPDF", xml, ""));
+                Assert.Same(wypelnianie, await Task.WhenAny(wypelnianie, Task.Delay(60000)));
+                await wypelnianie;
+            }
+
+            Letter[] litery;
+            string strona = Strony(Path.Combine(folder, "PIT-4R.pdf"), out litery)[0];
+            Assert.Contains("Nazwa pełna     PRZEDSIĘBIORSTWO WIELOBRANŻOWE", strona);
+            Assert.Contains("PRODUKCYJNO-HANDLOWO-USŁUGOWO-TRANSPORTOWE", strona);
+            Assert.Contains("1505,15", strona);
+            Assert.Contains("12 340,50", strona);
+            strona = Strony(Path.Combine(folder, "PIT-11.pdf"), out litery)[0];
+            Assert.Contains("PRZEDSIĘBIORSTWO WIELOBRANŻOWE SPÓŁKA", strona);
+            Assert.Contains("PRODUKCYJNO-HANDLOWO-USŁUGOWO-TRANSPORTOWE", strona);
         }
 
         [Fact]
