@@ -387,7 +387,8 @@ namespace WyslijPIT
             pozycjeSzczeg = new string[183];
             // Parses the detail section into pozycjeSzczeg, indexed by the number in each
             // element's tag. A line holds one whole element whose tag number has two or three
-            // digits; a line of any other shape (a comment, say) is skipped at the end of the
+            // digits; a line of any other shape (a comment, or an empty element such as <P_20/>,
+            // whose slot a later element's gap fill sets to "") is skipped at the end of the
             // pass. Int32.Parse throws a FormatException if the number characters are not
             // digits. Tag numbers must lie between 0 and 182, the bounds of the 183-slot array.
             int o = indeksStronyXMLZacznikPozycjeSzczegolowe + 1;
@@ -440,11 +441,11 @@ namespace WyslijPIT
                     pozycja_maleP++;
                 }
 
-                // A '>' at index 6 means a three-digit tag number at indexes 3 to 5. For <P_100>…,
-                // Substring(3, 3) is "100" and the value starts at index 7. Both branches test the
-                // same line, and its '>' can sit at only one index, so at most one branch runs per
-                // pass.
-                if (wiersz.IndexOf(">") == 6)
+                // A '>' at index 6 with no "/>" at 5 means a three-digit tag number at indexes 3
+                // to 5. For <P_100>…, Substring(3, 3) is "100" and the value starts at index 7.
+                // Both branches test the same line, and its '>' can sit at only one index, so at
+                // most one branch runs per pass.
+                if (wiersz.IndexOf(">") == 6 && wiersz.IndexOf("/>") != 5)
                 {
                     pozycja_XMLInt = Int32.Parse(wiersz.Substring(3, 3));
                     pozycjeSzczeg[pozycja_XMLInt] = wiersz.Substring(7, wiersz.LastIndexOf("<") - 7);
@@ -463,7 +464,7 @@ namespace WyslijPIT
                     pozycja_maleP++;
                 }
 
-                if (wiersz.IndexOf(">") != 5 && wiersz.IndexOf(">") != 6)
+                if ((wiersz.IndexOf(">") != 5 && wiersz.IndexOf(">") != 6) || wiersz.IndexOf("/>") == 5)
                     o++;
             }
 

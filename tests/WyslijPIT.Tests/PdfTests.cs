@@ -93,15 +93,17 @@ namespace WyslijPIT.Tests
             Assert.Equal("", strony[2]);
         }
 
-        // The name loops and the PIT-4R detail parser once never ended on these lines.
+        // The name loops and the PIT-4R detail parser once never ended on these lines, and the
+        // parser threw on an empty two-digit element.
         [Fact]
-        public async Task DlugaNazwaZDlugimOstatnimSlowem_iKomentarzWPozycjach_nieZawieszajaWypelniania()
+        public async Task DlugaNazwaZDlugimOstatnimSlowem_KomentarzIPustyElementWPozycjach_nieZatrzymujaWypelniania()
         {
             string folder = NowyFolder();
             string pit4r = Dane("PIT-4R.xml", folder);
             File.WriteAllText(pit4r, File.ReadAllText(pit4r)
                 .Replace("PRZYKŁADOWA FIRMA SP. Z O.O.", "PRZEDSIĘBIORSTWO WIELOBRANŻOWE PRODUKCYJNO-HANDLOWO-USŁUGOWO-TRANSPORTOWE")
-                .Replace("<P_16>", "<!-- kwoty za 2025 -->\n    <P_16>"));
+                .Replace("<P_16>", "<!-- kwoty za 2025 -->\n    <P_16>")
+                .Replace("<P_20>2000.20</P_20>", "<P_20/>"));
             string pit11 = Dane("PIT-11.xml", folder);
             File.WriteAllText(pit11, File.ReadAllText(pit11)
                 .Replace("PRZYKŁADOWA FIRMA SP. Z O.O.", "PRZEDSIĘBIORSTWO WIELOBRANŻOWE SPÓŁKA PRODUKCYJNO-HANDLOWO-USŁUGOWO-TRANSPORTOWE"));
@@ -119,6 +121,8 @@ namespace WyslijPIT.Tests
             Assert.Contains("PRODUKCYJNO-HANDLOWO-USŁUGOWO-TRANSPORTOWE", strona);
             Assert.Contains("1505,15", strona);
             Assert.Contains("12 340,50", strona);
+            Assert.Contains("2 101,21", strona);
+            Assert.DoesNotContain("2 000,20", strona);
             strona = Strony(Path.Combine(folder, "PIT-11.pdf"), out litery)[0];
             Assert.Contains("PRZEDSIĘBIORSTWO WIELOBRANŻOWE SPÓŁKA", strona);
             Assert.Contains("PRODUKCYJNO-HANDLOWO-USŁUGOWO-TRANSPORTOWE", strona);
