@@ -524,23 +524,23 @@ namespace WyslijPIT
                         // at a space over two lines. Others are drawn whole on one line at (74, 405).
                         if (nazwiskoLubNazwaPodatnika.Length > 73 && nazwiskoLubNazwaPodatnika.IndexOf(" ") >= 0 && nazwiskoLubNazwaPodatnika.IndexOf(" ") < 66)
                         {
-                            int ___index1 = -1;
-                            string ___wartosc1 = "";
-                            string ___wartosc2 = nazwiskoLubNazwaPodatnika;
+                            int index1 = -1;
+                            string wartosc1 = "";
+                            string wartosc2 = nazwiskoLubNazwaPodatnika;
 
-                            int ___poprzednieIndex1 = 0;
-                            // Each pass moves ___index1 to the next space in the full name.
-                            // ___wartosc2 holds the text after the current space, so its first
+                            int poprzednieIndex1 = 0;
+                            // Each pass moves index1 to the next space in the full name.
+                            // wartosc2 holds the text after the current space, so its first
                             // space plus the previous index plus one is the next space's position
                             // in the full name. The loop stops once the text before that space
                             // reaches 66 characters, or when no space follows: IndexOf gives -1
-                            // and ___index1 stays equal to ___poprzednieIndex1.
-                            while (___wartosc1.Length < 66 && ___index1 != ___poprzednieIndex1)
+                            // and index1 stays equal to poprzednieIndex1.
+                            while (wartosc1.Length < 66 && index1 != poprzednieIndex1)
                             {
-                                ___poprzednieIndex1 = ___index1;
-                                ___index1 = ___wartosc2.IndexOf(" ") + ___poprzednieIndex1 + 1;
-                                ___wartosc1 = nazwiskoLubNazwaPodatnika.Substring(0, ___index1);
-                                ___wartosc2 = nazwiskoLubNazwaPodatnika.Substring(___index1 + 1, nazwiskoLubNazwaPodatnika.Length - ___index1 - 1);
+                                poprzednieIndex1 = index1;
+                                index1 = wartosc2.IndexOf(" ") + poprzednieIndex1 + 1;
+                                wartosc1 = nazwiskoLubNazwaPodatnika.Substring(0, index1);
+                                wartosc2 = nazwiskoLubNazwaPodatnika.Substring(index1 + 1, nazwiskoLubNazwaPodatnika.Length - index1 - 1);
                             }
 
                             // Steps back by one space, so the first line is the longest prefix
@@ -548,13 +548,13 @@ namespace WyslijPIT
                             // 80 characters with spaces at 30, 60 and 70. The loop stops at 70,
                             // the first line is characters 0 to 59, and the second line is the 19
                             // characters after the space at 60. When the loop stopped for want of a
-                            // further space, ___poprzednieIndex1 already is the last space.
-                            ___wartosc1 = nazwiskoLubNazwaPodatnika.Substring(0, ___poprzednieIndex1);
-                            ___wartosc2 = nazwiskoLubNazwaPodatnika.Substring(___poprzednieIndex1 + 1, nazwiskoLubNazwaPodatnika.Length - ___poprzednieIndex1 - 1);
+                            // further space, poprzednieIndex1 already is the last space.
+                            wartosc1 = nazwiskoLubNazwaPodatnika.Substring(0, poprzednieIndex1);
+                            wartosc2 = nazwiskoLubNazwaPodatnika.Substring(poprzednieIndex1 + 1, nazwiskoLubNazwaPodatnika.Length - poprzednieIndex1 - 1);
 
                             // The first line is indented to x 124 at y 396. The remainder starts
                             // further left at x 74 on the line below, y 408.
-                            e = ___wartosc1;
+                            e = wartosc1;
                             fi2 = 0;
                             odstep = 124;
                             py = 396;
@@ -568,7 +568,7 @@ namespace WyslijPIT
                                 gfx.DrawString(e, xfont1, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(odstep, py, strona.Width, strona.Height), PdfSharp.Drawing.XStringFormats.TopLeft);
                             }
 
-                            e = ___wartosc2;
+                            e = wartosc2;
                             fi2 = 0;
                             odstep = 74;
                             py = 408;
