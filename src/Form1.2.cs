@@ -479,7 +479,7 @@ namespace WyslijPIT
 
             // Holds the slot text with its spaces removed before wstawSpacjeCoTrzyCyfry regroups
             // it.
-            string liczbaDoPrzetworzenies = "";
+            string liczbaDoPrzetworzenia = "";
 
             // podstrona1
 
@@ -663,11 +663,11 @@ namespace WyslijPIT
 
             // wiersz 16
             /* 49 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[16].Replace(" ", "");
+            liczbaDoPrzetworzenia = pozycjeSzczeg[16].Replace(" ", "");
             // From this row on, most amounts have their spaces removed and pass through
             // wstawSpacjeCoTrzyCyfry with argument 1 before drawing. On this page, the rows at Y =
             // -332, -272 and -140 print the slot text as it stands.
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -374;
             // Slots 16 to 21, labels 49 to 54 (slot + 33). This row is 23 pt below the first row.
@@ -694,8 +694,8 @@ namespace WyslijPIT
             }
 
             /* 50 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[17].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[17].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -305;
             parametr_RozpocznijRysowanieWPunktachY = -309;
@@ -721,8 +721,8 @@ namespace WyslijPIT
             }
 
             /* 51 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[18].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[18].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -237;
             parametr_RozpocznijRysowanieWPunktachY = -309;
@@ -748,8 +748,8 @@ namespace WyslijPIT
             }
 
             /* 52 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[19].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[19].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -168;
             parametr_RozpocznijRysowanieWPunktachY = -309;
@@ -775,8 +775,8 @@ namespace WyslijPIT
             }
 
             /* 53 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[20].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[20].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -99;
             parametr_RozpocznijRysowanieWPunktachY = -309;
@@ -802,8 +802,8 @@ namespace WyslijPIT
             }
 
             /* 54 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[21].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[21].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -30;
             parametr_RozpocznijRysowanieWPunktachY = -309;
@@ -991,8 +991,8 @@ namespace WyslijPIT
 
             // wiersz 18
             /* 61 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[28].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[28].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -374;
             // Slots 28 to 33, labels 61 to 66 (slot + 33), 23 pt below the previous row.
@@ -1019,8 +1019,8 @@ namespace WyslijPIT
             }
 
             /* 62 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[29].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[29].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -305;
             parametr_RozpocznijRysowanieWPunktachY = -249;
@@ -1046,8 +1046,8 @@ namespace WyslijPIT
             }
 
             /* 63 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[30].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[30].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -237;
             parametr_RozpocznijRysowanieWPunktachY = -249;
@@ -1073,8 +1073,8 @@ namespace WyslijPIT
             }
 
             /* 64 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[31].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[31].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -168;
             parametr_RozpocznijRysowanieWPunktachY = -249;
@@ -1100,8 +1100,8 @@ namespace WyslijPIT
             }
 
             /* 65 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[32].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[32].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -99;
             parametr_RozpocznijRysowanieWPunktachY = -249;
@@ -1127,8 +1127,8 @@ namespace WyslijPIT
             }
 
             /* 66 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[33].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[33].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -30;
             parametr_RozpocznijRysowanieWPunktachY = -249;
@@ -1315,8 +1315,8 @@ namespace WyslijPIT
 
             // wiersz 29
             /* 83 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[52].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[52].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -374;
             // Slots 52 to 57, labels 83 to 88 (slot + 31), 35 pt below the previous row.
@@ -1343,8 +1343,8 @@ namespace WyslijPIT
             }
 
             /* 84 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[53].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[53].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -305;
             parametr_RozpocznijRysowanieWPunktachY = -105;
@@ -1370,8 +1370,8 @@ namespace WyslijPIT
             }
 
             /* 85 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[54].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[54].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -237;
             parametr_RozpocznijRysowanieWPunktachY = -105;
@@ -1397,8 +1397,8 @@ namespace WyslijPIT
             }
 
             /* 86 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[55].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[55].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -168;
             parametr_RozpocznijRysowanieWPunktachY = -105;
@@ -1424,8 +1424,8 @@ namespace WyslijPIT
             }
 
             /* 87 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[56].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[56].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -99;
             parametr_RozpocznijRysowanieWPunktachY = -105;
@@ -1451,8 +1451,8 @@ namespace WyslijPIT
             }
 
             /* 88 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[57].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[57].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 0;
             parametr_RozpocznijRysowanieWPunktachX = -30;
             parametr_RozpocznijRysowanieWPunktachY = -105;
@@ -1486,8 +1486,8 @@ namespace WyslijPIT
 
             // wiersz 17
             /* 33 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[70].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[70].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             // From here on, gfxPDF draws on the second page. Every amount on pages two and three
             // goes through the strip-and-regroup step.
             parametr_NumerStrony = 1;
@@ -1517,8 +1517,8 @@ namespace WyslijPIT
             }
 
             /* 34 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[71].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[71].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -305;
             parametr_RozpocznijRysowanieWPunktachY = -695;
@@ -1544,8 +1544,8 @@ namespace WyslijPIT
             }
 
             /* 35 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[72].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[72].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -237;
             parametr_RozpocznijRysowanieWPunktachY = -695;
@@ -1571,8 +1571,8 @@ namespace WyslijPIT
             }
 
             /* 36 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[73].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[73].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -168;
             parametr_RozpocznijRysowanieWPunktachY = -695;
@@ -1598,8 +1598,8 @@ namespace WyslijPIT
             }
 
             /* 37 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[74].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[74].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -99;
             parametr_RozpocznijRysowanieWPunktachY = -695;
@@ -1625,8 +1625,8 @@ namespace WyslijPIT
             }
 
             /* 38 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[75].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[75].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -30;
             parametr_RozpocznijRysowanieWPunktachY = -695;
@@ -1653,8 +1653,8 @@ namespace WyslijPIT
 
             // wiersz 18
             /* 39 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[76].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[76].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -374;
             // Slots 76 to 81, labels 39 to 44 (slot − 37), 36 pt below the previous row.
@@ -1681,8 +1681,8 @@ namespace WyslijPIT
             }
 
             /* 40 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[77].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[77].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -305;
             parametr_RozpocznijRysowanieWPunktachY = -659;
@@ -1708,8 +1708,8 @@ namespace WyslijPIT
             }
 
             /* 41 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[78].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[78].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -237;
             parametr_RozpocznijRysowanieWPunktachY = -659;
@@ -1735,8 +1735,8 @@ namespace WyslijPIT
             }
 
             /* 42 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[79].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[79].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -168;
             parametr_RozpocznijRysowanieWPunktachY = -659;
@@ -1762,8 +1762,8 @@ namespace WyslijPIT
             }
 
             /* 43 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[80].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[80].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -99;
             parametr_RozpocznijRysowanieWPunktachY = -659;
@@ -1789,8 +1789,8 @@ namespace WyslijPIT
             }
 
             /* 44 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[81].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[81].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -30;
             parametr_RozpocznijRysowanieWPunktachY = -659;
@@ -1818,8 +1818,8 @@ namespace WyslijPIT
 
             // wiersz 30
             /* 67 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[122].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[122].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -374;
             // Slots 122 to 127, labels 67 to 72 (label = slot − 55).
@@ -1846,8 +1846,8 @@ namespace WyslijPIT
             }
 
             /* 68 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[123].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[123].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -305;
             parametr_RozpocznijRysowanieWPunktachY = -334;
@@ -1873,8 +1873,8 @@ namespace WyslijPIT
             }
 
             /* 69 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[124].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[124].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -237;
             parametr_RozpocznijRysowanieWPunktachY = -334;
@@ -1900,8 +1900,8 @@ namespace WyslijPIT
             }
 
             /* 70 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[125].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[125].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -168;
             parametr_RozpocznijRysowanieWPunktachY = -334;
@@ -1927,8 +1927,8 @@ namespace WyslijPIT
             }
 
             /* 71 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[126].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[126].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -99;
             parametr_RozpocznijRysowanieWPunktachY = -334;
@@ -1954,8 +1954,8 @@ namespace WyslijPIT
             }
 
             /* 72 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[127].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[127].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -30;
             parametr_RozpocznijRysowanieWPunktachY = -334;
@@ -1983,8 +1983,8 @@ namespace WyslijPIT
 
             // wiersz 31
             /* 73 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[128].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[128].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -374;
             // Slots 128 to 133, labels 73 to 78 (slot − 55), 36 pt below the previous row.
@@ -2011,8 +2011,8 @@ namespace WyslijPIT
             }
 
             /* 74 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[129].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[129].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -305;
             parametr_RozpocznijRysowanieWPunktachY = -298;
@@ -2038,8 +2038,8 @@ namespace WyslijPIT
             }
 
             /* 75 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[130].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[130].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -237;
             parametr_RozpocznijRysowanieWPunktachY = -298;
@@ -2065,8 +2065,8 @@ namespace WyslijPIT
             }
 
             /* 76 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[131].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[131].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -168;
             parametr_RozpocznijRysowanieWPunktachY = -298;
@@ -2092,8 +2092,8 @@ namespace WyslijPIT
             }
 
             /* 77 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[132].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[132].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -99;
             parametr_RozpocznijRysowanieWPunktachY = -298;
@@ -2119,8 +2119,8 @@ namespace WyslijPIT
             }
 
             /* 78 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[133].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[133].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -30;
             parametr_RozpocznijRysowanieWPunktachY = -298;
@@ -2148,8 +2148,8 @@ namespace WyslijPIT
 
             // wiersz 41
             /* 105 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[146].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[146].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -374;
             // Slots 146 to 151, labels 105 to 110 (label = slot − 41).
@@ -2176,8 +2176,8 @@ namespace WyslijPIT
             }
 
             /* 106 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[147].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[147].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -305;
             parametr_RozpocznijRysowanieWPunktachY = -186;
@@ -2203,8 +2203,8 @@ namespace WyslijPIT
             }
 
             /* 107 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[148].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[148].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -237;
             parametr_RozpocznijRysowanieWPunktachY = -186;
@@ -2230,8 +2230,8 @@ namespace WyslijPIT
             }
 
             /* 108 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[149].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[149].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -168;
             parametr_RozpocznijRysowanieWPunktachY = -186;
@@ -2257,8 +2257,8 @@ namespace WyslijPIT
             }
 
             /* 109 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[150].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[150].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -99;
             parametr_RozpocznijRysowanieWPunktachY = -186;
@@ -2284,8 +2284,8 @@ namespace WyslijPIT
             }
 
             /* 110 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[151].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[151].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -30;
             parametr_RozpocznijRysowanieWPunktachY = -186;
@@ -2313,8 +2313,8 @@ namespace WyslijPIT
 
             // wiersz 42
             /* 111 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[152].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[152].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -374;
             // Slots 152 to 157, labels 111 to 116 (slot − 41), 39 pt below the previous row.
@@ -2341,8 +2341,8 @@ namespace WyslijPIT
             }
 
             /* 112 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[153].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[153].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -305;
             parametr_RozpocznijRysowanieWPunktachY = -147;
@@ -2368,8 +2368,8 @@ namespace WyslijPIT
             }
 
             /* 113 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[154].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[154].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -237;
             parametr_RozpocznijRysowanieWPunktachY = -147;
@@ -2395,8 +2395,8 @@ namespace WyslijPIT
             }
 
             /* 114 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[155].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[155].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -168;
             parametr_RozpocznijRysowanieWPunktachY = -147;
@@ -2422,8 +2422,8 @@ namespace WyslijPIT
             }
 
             /* 115 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[156].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[156].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -99;
             parametr_RozpocznijRysowanieWPunktachY = -147;
@@ -2449,8 +2449,8 @@ namespace WyslijPIT
             }
 
             /* 116 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[157].Replace(" ", "");
-            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+            liczbaDoPrzetworzenia = pozycjeSzczeg[157].Replace(" ", "");
+            tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
             parametr_NumerStrony = 1;
             parametr_RozpocznijRysowanieWPunktachX = -30;
             parametr_RozpocznijRysowanieWPunktachY = -147;
@@ -2478,7 +2478,7 @@ namespace WyslijPIT
 
             // wiersz 43
             /* 117 */
-            liczbaDoPrzetworzenies = pozycjeSzczeg[158];
+            liczbaDoPrzetworzenia = pozycjeSzczeg[158];
             tekstParametryPola = "x";
             parametr_NumerStrony = 1;
             // Slot 158 chooses one of two boxes instead of printing its value. "1" puts the mark's
@@ -2486,9 +2486,9 @@ namespace WyslijPIT
             // other value, "" included, leaves X at 10, which places the right edge 10 pt past the
             // page's right edge, outside the visible page.
             parametr_RozpocznijRysowanieWPunktachX = 10;
-            if (liczbaDoPrzetworzenies == "1")
+            if (liczbaDoPrzetworzenia == "1")
                 parametr_RozpocznijRysowanieWPunktachX = -343;
-            if (liczbaDoPrzetworzenies == "2")
+            if (liczbaDoPrzetworzenia == "2")
                 parametr_RozpocznijRysowanieWPunktachX = -244;
             parametr_RozpocznijRysowanieWPunktachY = -66;
 
@@ -2534,8 +2534,8 @@ namespace WyslijPIT
             {
                 // wiersz 94
                 /* 145 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[171].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[171].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 // Third page. Slots 171 to 176, labels 145 to 150 (label = slot − 26).
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -374;
@@ -2571,8 +2571,8 @@ namespace WyslijPIT
             else
             {
                 /* 146 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[172].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[172].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -305;
                 parametr_RozpocznijRysowanieWPunktachY = -644;
@@ -2605,8 +2605,8 @@ namespace WyslijPIT
             else
             {
                 /* 147 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[173].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[173].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -237;
                 parametr_RozpocznijRysowanieWPunktachY = -644;
@@ -2639,8 +2639,8 @@ namespace WyslijPIT
             else
             {
                 /* 148 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[174].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[174].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -168;
                 parametr_RozpocznijRysowanieWPunktachY = -644;
@@ -2673,8 +2673,8 @@ namespace WyslijPIT
             else
             {
                 /* 149 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[175].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[175].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -99;
                 parametr_RozpocznijRysowanieWPunktachY = -644;
@@ -2707,8 +2707,8 @@ namespace WyslijPIT
             else
             {
                 /* 150 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[176].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[176].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -30;
                 parametr_RozpocznijRysowanieWPunktachY = -644;
@@ -2741,8 +2741,8 @@ namespace WyslijPIT
             else
             {
                 /* 151 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[177].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[177].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -374;
                 // Slots 177 to 182, labels 151 to 156 (slot − 26), 42 pt below the previous row.
@@ -2776,8 +2776,8 @@ namespace WyslijPIT
             else
             {
                 /* 152 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[178].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[178].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -305;
                 parametr_RozpocznijRysowanieWPunktachY = -602;
@@ -2810,8 +2810,8 @@ namespace WyslijPIT
             else
             {
                 /* 153 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[179].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[179].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -237;
                 parametr_RozpocznijRysowanieWPunktachY = -602;
@@ -2844,8 +2844,8 @@ namespace WyslijPIT
             else
             {
                 /* 154 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[180].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[180].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -168;
                 parametr_RozpocznijRysowanieWPunktachY = -602;
@@ -2878,8 +2878,8 @@ namespace WyslijPIT
             else
             {
                 /* 155 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[181].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[181].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -99;
                 parametr_RozpocznijRysowanieWPunktachY = -602;
@@ -2912,8 +2912,8 @@ namespace WyslijPIT
             else
             {
                 /* 156 */
-                liczbaDoPrzetworzenies = pozycjeSzczeg[182].Replace(" ", "");
-                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenies, 1);
+                liczbaDoPrzetworzenia = pozycjeSzczeg[182].Replace(" ", "");
+                tekstParametryPola = wstawSpacjeCoTrzyCyfry(liczbaDoPrzetworzenia, 1);
                 parametr_NumerStrony = 2;
                 parametr_RozpocznijRysowanieWPunktachX = -30;
                 parametr_RozpocznijRysowanieWPunktachY = -602;
