@@ -41,11 +41,11 @@ namespace WyslijPIT
             int początekNaglowek = 0;
             int końceNaglowek = 0;
             int początekPozycjeSzczegółowe = 0;
-            int końceCPozycjeSzczegółowe = 0;
+            int końcePozycjeSzczegółowe = 0;
             int początekPozycjeDane1 = 0;
-            int końceCPozycjeDane1 = 0;
+            int końcePozycjeDane1 = 0;
             int początekPozycjeDane2 = 0;
-            int końceCPozycjeDane2 = 0;
+            int końcePozycjeDane2 = 0;
 
             #region wyszukiwanie przedzialu naglowka
             // Finds the header block by its tags at the start of a line. The loop does not stop at
@@ -89,7 +89,7 @@ namespace WyslijPIT
                 {
                     if (i.Substring(0, 21) == "</PozycjeSzczegolowe>")
                     {
-                        końceCPozycjeSzczegółowe = k;
+                        końcePozycjeSzczegółowe = k;
                     }
                 }
             }
@@ -113,7 +113,7 @@ namespace WyslijPIT
                 {
                     if (i.Substring(0, 11) == "</Podmiot1>")
                     {
-                        końceCPozycjeDane1 = k;
+                        końcePozycjeDane1 = k;
                     }
                 }
             }
@@ -135,7 +135,7 @@ namespace WyslijPIT
                 {
                     if (i.Substring(0, 11) == "</Podmiot2>")
                     {
-                        końceCPozycjeDane2 = k;
+                        końcePozycjeDane2 = k;
                     }
                 }
             }
@@ -150,7 +150,7 @@ namespace WyslijPIT
             // Walks only the lines strictly between the PozycjeSzczegolowe tags. If either tag was
             // not found its index stays 0, the range is empty, and every slot from 12 up ends as
             // "" after the fill loop below.
-            for (int k = początekPozycjeSzczegółowe + 1; k < końceCPozycjeSzczegółowe; k++)
+            for (int k = początekPozycjeSzczegółowe + 1; k < końcePozycjeSzczegółowe; k++)
             {
                 i = valuesXML[k].ToString();
                 // A line that opens with "</" is a bare closing tag and carries no value, so it is
@@ -360,7 +360,7 @@ namespace WyslijPIT
             #region wyszukiwanie na 2 stronie danych
             // Starts after the Podmiot1 opening line and includes the closing line. Values found
             // here land in the identifier box at the top and in the section around y 382 to 408.
-            for (int k = początekPozycjeDane1 + 1; k < końceCPozycjeDane1 + 1; k++)
+            for (int k = początekPozycjeDane1 + 1; k < końcePozycjeDane1 + 1; k++)
             {
                 i = valuesXML[k].ToString();
                 #region osoby
@@ -604,7 +604,7 @@ namespace WyslijPIT
             }
             // Same range rules as the Podmiot1 loop. A NIP or PESEL found here goes lower on the
             // page at (210, 505), with its underscores at y 489 and no label.
-            for (int k = początekPozycjeDane2 + 1; k < końceCPozycjeDane2 + 1; k++)
+            for (int k = początekPozycjeDane2 + 1; k < końcePozycjeDane2 + 1; k++)
             {
                 i = valuesXML[k].ToString();
                 #region wstawienie danych identyfikacyjnych
