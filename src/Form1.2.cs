@@ -36,12 +36,12 @@ namespace WyslijPIT
             // The value 0 also means "not found". The loops below start one past the opening line
             // and stop before the closing line, so the marker lines themselves are never read as
             // fields.
-            int indeksStronyXMLZacznikNaglowek = 0;
-            int indeksStronyXMLKonecNaglowek = 0;
-            int indeksStronyXMLZacznikPodmiot1 = 0;
-            int indeksStronyXMLKonecPodmiot1 = 0;
-            int indeksStronyXMLZacznikPozycjeSzczegolowe = 0;
-            int indeksStronyXMLKonecPozycjeSzczegolowe = 0;
+            int indeksStronyXMLPoczatekNaglowek = 0;
+            int indeksStronyXMLKoniecNaglowek = 0;
+            int indeksStronyXMLPoczatekPodmiot1 = 0;
+            int indeksStronyXMLKoniecPodmiot1 = 0;
+            int indeksStronyXMLPoczatekPozycjeSzczegolowe = 0;
+            int indeksStronyXMLKoniecPozycjeSzczegolowe = 0;
 
             // Finds the line indexes of the opening and closing tags of the three sections. A tag
             // matches only at the very start of a line, so an indented line is not recognised.
@@ -58,13 +58,13 @@ namespace WyslijPIT
                 if (wiersz.Length > 9)
                     if (wiersz.Substring(0, 10) == "<Naglowek>")
                     {
-                        indeksStronyXMLZacznikNaglowek = i;
+                        indeksStronyXMLPoczatekNaglowek = i;
                     }
 
                 if (wiersz.Length > 10)
                     if (wiersz.Substring(0, 11) == "</Naglowek>")
                     {
-                        indeksStronyXMLKonecNaglowek = i;
+                        indeksStronyXMLKoniecNaglowek = i;
                     }
 
                 // There is no closing '>' here, so the opening tag still matches when it carries
@@ -72,13 +72,13 @@ namespace WyslijPIT
                 if (wiersz.Length > 8)
                     if (wiersz.Substring(0, 9) == "<Podmiot1")
                     {
-                        indeksStronyXMLZacznikPodmiot1 = i;
+                        indeksStronyXMLPoczatekPodmiot1 = i;
                     }
 
                 if (wiersz.Length > 10)
                     if (wiersz.Substring(0, 11) == "</Podmiot1>")
                     {
-                        indeksStronyXMLKonecPodmiot1 = i;
+                        indeksStronyXMLKoniecPodmiot1 = i;
                     }
 
                 // "<PozycjeSzczegolowe>" has 20 characters and its closing tag has 21, which is
@@ -86,13 +86,13 @@ namespace WyslijPIT
                 if (wiersz.Length > 19)
                     if (wiersz.Substring(0, 20) == "<PozycjeSzczegolowe>")
                     {
-                        indeksStronyXMLZacznikPozycjeSzczegolowe = i;
+                        indeksStronyXMLPoczatekPozycjeSzczegolowe = i;
                     }
 
                 if (wiersz.Length > 20)
                     if (wiersz.Substring(0, 21) == "</PozycjeSzczegolowe>")
                     {
-                        indeksStronyXMLKonecPozycjeSzczegolowe = i;
+                        indeksStronyXMLKoniecPozycjeSzczegolowe = i;
                     }
             }
 
@@ -147,7 +147,7 @@ namespace WyslijPIT
 
 
             // Podstrona przodu przedplaty
-            for (int i = indeksStronyXMLZacznikNaglowek + 1; i < indeksStronyXMLKonecNaglowek; i++)
+            for (int i = indeksStronyXMLPoczatekNaglowek + 1; i < indeksStronyXMLKoniecNaglowek; i++)
             {
                 wiersz = valuesXML[i].ToString();
 
@@ -232,7 +232,7 @@ namespace WyslijPIT
 
 
             // Podstrona podatnik
-            for (int i = indeksStronyXMLZacznikPodmiot1 + 1; i < indeksStronyXMLKonecPodmiot1; i++)
+            for (int i = indeksStronyXMLPoczatekPodmiot1 + 1; i < indeksStronyXMLKoniecPodmiot1; i++)
             {
                 wiersz = valuesXML[i].ToString();
 
@@ -391,7 +391,7 @@ namespace WyslijPIT
             // whose slot a later element's gap fill sets to "") is skipped at the end of the
             // pass. Int32.Parse throws a FormatException if the number characters are not
             // digits. Tag numbers must lie between 0 and 182, the bounds of the 183-slot array.
-            int o = indeksStronyXMLZacznikPozycjeSzczegolowe + 1;
+            int o = indeksStronyXMLPoczatekPozycjeSzczegolowe + 1;
             // pozycja_maleP is the tag number the parser expects next. It starts at 10, so slots
             // below 10 are never blank-filled. When a tag number jumps ahead of it, the skipped
             // slots are set to an empty string so that the drawing code reads "" there rather than
@@ -399,7 +399,7 @@ namespace WyslijPIT
             int pozycja_maleP = 10;
             int pozycja_XML = 10;
 
-            while (o < indeksStronyXMLKonecPozycjeSzczegolowe)
+            while (o < indeksStronyXMLKoniecPozycjeSzczegolowe)
             {
                 wiersz = valuesXML[o].ToString();
 
