@@ -15,11 +15,12 @@ namespace WyslijPIT
         /// </summary>
         private void wypelnijFormularzPIT11danymiXML(string kolorLiter, string UPOxml_zesciezka, bool statusNIP)
         {
-            // i holds the current XML line. ii and iii stay "" unless positions 105 and 96 hold
-            // text, and they decide the "0,00" fallbacks at the end of each page.
-            string i = "";
-            string ii = "";
-            string iii = "";
+            // wiersz holds the current XML line. wartoscPoz105 and wartoscPoz96 stay "" unless
+            // positions 105 and 96 hold text, and they decide the "0,00" fallbacks at the end of
+            // each page.
+            string wiersz = "";
+            string wartoscPoz105 = "";
+            string wartoscPoz96 = "";
             // dane z UPO pobranego z edeklaracji
             string adnotacje = "";
             string rokDokument = "";
@@ -53,19 +54,19 @@ namespace WyslijPIT
             // is absent both bounds stay 0, and the header loop below examines only entry 0.
             for (int k = 0; k < valuesXML.Count; k++)
             {
-                i = valuesXML[k].ToString();
+                wiersz = valuesXML[k].ToString();
                 // Each length check keeps Substring from throwing on a shorter line, because the
                 // prefix compared is exactly one longer than the bound.
-                if (i.Length > 9)
+                if (wiersz.Length > 9)
                 {
-                    if (i.Substring(0, 10) == "<Naglowek>")
+                    if (wiersz.Substring(0, 10) == "<Naglowek>")
                     {
                         początekNaglowek = k;
                     }
                 }
-                if (i.Length > 10)
+                if (wiersz.Length > 10)
                 {
-                    if (i.Substring(0, 11) == "</Naglowek>")
+                    if (wiersz.Substring(0, 11) == "</Naglowek>")
                     {
                         końceNaglowek = k;
                     }
@@ -77,17 +78,17 @@ namespace WyslijPIT
             // pozycjeSzczeg.
             for (int k = 0; k < valuesXML.Count; k++)
             {
-                i = valuesXML[k].ToString();
-                if (i.Length > 19)
+                wiersz = valuesXML[k].ToString();
+                if (wiersz.Length > 19)
                 {
-                    if (i.Substring(0, 20) == "<PozycjeSzczegolowe>")
+                    if (wiersz.Substring(0, 20) == "<PozycjeSzczegolowe>")
                     {
                         początekPozycjeSzczegółowe = k;
                     }
                 }
-                if (i.Length > 20)
+                if (wiersz.Length > 20)
                 {
-                    if (i.Substring(0, 21) == "</PozycjeSzczegolowe>")
+                    if (wiersz.Substring(0, 21) == "</PozycjeSzczegolowe>")
                     {
                         końcePozycjeSzczegółowe = k;
                     }
@@ -101,17 +102,17 @@ namespace WyslijPIT
             // further down.
             for (int k = 0; k < valuesXML.Count; k++)
             {
-                i = valuesXML[k].ToString();
-                if (i.Length > 8)
+                wiersz = valuesXML[k].ToString();
+                if (wiersz.Length > 8)
                 {
-                    if (i.Substring(0, 9) == "<Podmiot1")
+                    if (wiersz.Substring(0, 9) == "<Podmiot1")
                     {
                         początekPozycjeDane1 = k;
                     }
                 }
-                if (i.Length > 10)
+                if (wiersz.Length > 10)
                 {
-                    if (i.Substring(0, 11) == "</Podmiot1>")
+                    if (wiersz.Substring(0, 11) == "</Podmiot1>")
                     {
                         końcePozycjeDane1 = k;
                     }
@@ -123,17 +124,17 @@ namespace WyslijPIT
             // from those of Podmiot1.
             for (int k = 0; k < valuesXML.Count; k++)
             {
-                i = valuesXML[k].ToString();
-                if (i.Length > 8)
+                wiersz = valuesXML[k].ToString();
+                if (wiersz.Length > 8)
                 {
-                    if (i.Substring(0, 9) == "<Podmiot2")
+                    if (wiersz.Substring(0, 9) == "<Podmiot2")
                     {
                         początekPozycjeDane2 = k;
                     }
                 }
-                if (i.Length > 10)
+                if (wiersz.Length > 10)
                 {
-                    if (i.Substring(0, 11) == "</Podmiot2>")
+                    if (wiersz.Substring(0, 11) == "</Podmiot2>")
                     {
                         końcePozycjeDane2 = k;
                     }
@@ -152,50 +153,50 @@ namespace WyslijPIT
             // "" after the fill loop below.
             for (int k = początekPozycjeSzczegółowe + 1; k < końcePozycjeSzczegółowe; k++)
             {
-                i = valuesXML[k].ToString();
+                wiersz = valuesXML[k].ToString();
                 // A line that opens with "</" is a bare closing tag and carries no value, so it is
                 // passed over.
-                if (i.IndexOf("</") != 0)
+                if (wiersz.IndexOf("</") != 0)
                 {
                     // One-digit position. In "<P_7>5</P_7>" the '>' sits at index 4 and the digit
                     // at index 3. The value runs from index 5 up to the last '<', giving "5".
-                    if (i.IndexOf(">") == 4)
+                    if (wiersz.IndexOf(">") == 4)
                     {
-                        numerPozycji = int.Parse(i.Substring(3, 1));
-                        pozycjeSzczeg[numerPozycji] = i.Substring(5, i.LastIndexOf("<") - 5);
+                        numerPozycji = int.Parse(wiersz.Substring(3, 1));
+                        pozycjeSzczeg[numerPozycji] = wiersz.Substring(5, wiersz.LastIndexOf("<") - 5);
                     }
                     // Two-digit position. In "<P_29>1200.00</P_29>" the '>' is at index 5, the
                     // number read is "29", and the value starts at index 6 and ends before the
                     // last '<'.
-                    if (i.IndexOf(">") == 5)
+                    if (wiersz.IndexOf(">") == 5)
                     {
-                        numerPozycji = int.Parse(i.Substring(3, 2));
+                        numerPozycji = int.Parse(wiersz.Substring(3, 2));
                         // If the only '>' on the line is the one at index 5, the line holds an
                         // opening tag with no value or closing tag on it. The slot is then left as
                         // it was.
-                        if (i.LastIndexOf(">") != 5)
+                        if (wiersz.LastIndexOf(">") != 5)
                         {
-                            pozycjeSzczeg[numerPozycji] = i.Substring(6, i.LastIndexOf("<") - 6);
+                            pozycjeSzczeg[numerPozycji] = wiersz.Substring(6, wiersz.LastIndexOf("<") - 6);
                         }
                     }
                     // Self-closing two-digit tag such as "<P_29/>". Here "/>" starts at 5 and '>'
                     // is at 6. The slot is set to "" so nothing is drawn for it.
-                    if (i.IndexOf(">") == 6 && i.IndexOf("/>") == 5)
+                    if (wiersz.IndexOf(">") == 6 && wiersz.IndexOf("/>") == 5)
                     {
-                        numerPozycji = int.Parse(i.Substring(3, 2));
+                        numerPozycji = int.Parse(wiersz.Substring(3, 2));
                         pozycjeSzczeg[numerPozycji] = "";
                     }
                     // Three-digit position. In "<P_101>40.00</P_101>" the '>' is at 6 with no "/>"
                     // at 5, the number read is "101", and the value starts at index 7.
-                    if (i.IndexOf(">") == 6 && i.IndexOf("/>") != 5)
+                    if (wiersz.IndexOf(">") == 6 && wiersz.IndexOf("/>") != 5)
                     {
-                        numerPozycji = int.Parse(i.Substring(3, 3));
-                        pozycjeSzczeg[numerPozycji] = i.Substring(7, i.LastIndexOf("<") - 7);
+                        numerPozycji = int.Parse(wiersz.Substring(3, 3));
+                        pozycjeSzczeg[numerPozycji] = wiersz.Substring(7, wiersz.LastIndexOf("<") - 7);
                     }
                     // Self-closing three-digit tag such as "<P_101/>". It empties the slot.
-                    if (i.IndexOf(">") == 7 && i.IndexOf("/>") == 6)
+                    if (wiersz.IndexOf(">") == 7 && wiersz.IndexOf("/>") == 6)
                     {
-                        numerPozycji = int.Parse(i.Substring(3, 3));
+                        numerPozycji = int.Parse(wiersz.Substring(3, 3));
                         pozycjeSzczeg[numerPozycji] = "";
                     }
                 }
@@ -261,16 +262,16 @@ namespace WyslijPIT
             // too. Each line is checked against all three tags in turn.
             for (int k = początekNaglowek; k < końceNaglowek + 1; k++)
             {
-                i = valuesXML[k].ToString();
-                if (i.Length > 11)
+                wiersz = valuesXML[k].ToString();
+                if (wiersz.Length > 11)
                 {
-                    if (i.Substring(0, 12) == "<CelZlozenia")
+                    if (wiersz.Substring(0, 12) == "<CelZlozenia")
                     {
                         // The value is the single character at index 23. This assumes an opening
                         // tag of exactly 23 characters: 12 for "<CelZlozenia", one space, and 10
                         // for an attribute such as poz="P_7">. An attribute of another length
                         // makes this read a different character.
-                        string celZlozeniaText = i.Substring(23, 1);
+                        string celZlozeniaText = wiersz.Substring(23, 1);
                         e = "x";
                         fi2 = 0;
 
@@ -302,13 +303,13 @@ namespace WyslijPIT
                 #endregion
 
                 #region rokDokument
-                if (i.Length > 4)
+                if (wiersz.Length > 4)
                 {
-                    if (i.Substring(0, 5) == "<Rok>")
+                    if (wiersz.Substring(0, 5) == "<Rok>")
                     {
                         // Takes the four characters right after "<Rok>". The line must therefore
                         // hold at least nine characters, or Substring throws.
-                        rokDokument = i.Substring(5, 4);
+                        rokDokument = wiersz.Substring(5, 4);
                         // This method takes wstawSpacje's output from zmienionyTekst rather than
                         // from a return value. Keep the read on the next line directly after the
                         // call, before wstawSpacje is called again.
@@ -332,11 +333,11 @@ namespace WyslijPIT
                 #region wstawienie na 1 stronę miejsca złożenia formularza
                 // The bound 22 is the length of "<KodUrzedu>" plus "</KodUrzedu>" less one, so
                 // even an empty code passes. The value runs from index 11 to the last '<'.
-                if (i.Length > 22)
+                if (wiersz.Length > 22)
                 {
-                    if (i.Substring(0, 11) == "<KodUrzedu>")
+                    if (wiersz.Substring(0, 11) == "<KodUrzedu>")
                     {
-                        string kodUS = i.Substring(11, i.LastIndexOf("<") - 11);
+                        string kodUS = wiersz.Substring(11, wiersz.LastIndexOf("<") - 11);
                         // The office is drawn not as the code read but as the text zdekodujNazweUS
                         // returns for it, at (74, 309).
                         e = zdekodujNazweUS(kodUS);
@@ -362,14 +363,14 @@ namespace WyslijPIT
             // here land in the identifier box at the top and in the section around y 382 to 408.
             for (int k = początekPozycjeDane1 + 1; k < końcePozycjeDane1 + 1; k++)
             {
-                i = valuesXML[k].ToString();
+                wiersz = valuesXML[k].ToString();
                 #region osoby
-                if (i.Length > 17)
+                if (wiersz.Length > 17)
                 {
                     // The two tags tick different boxes on the same row: x 150 for
                     // OsobaNiefizyczna and x 385 for OsobaFizyczna. If both appear, both are
                     // ticked.
-                    if (i.Substring(0, 18) == "<OsobaNiefizyczna>")
+                    if (wiersz.Substring(0, 18) == "<OsobaNiefizyczna>")
                     {
                         e = "x";
                         fi2 = 0;
@@ -386,9 +387,9 @@ namespace WyslijPIT
                         }
                     }
                 }
-                if (i.Length > 14)
+                if (wiersz.Length > 14)
                 {
-                    if (i.Substring(0, 15) == "<OsobaFizyczna>")
+                    if (wiersz.Substring(0, 15) == "<OsobaFizyczna>")
                     {
                         e = "x";
                         fi2 = 0;
@@ -411,11 +412,11 @@ namespace WyslijPIT
                 // 20 is the combined length of "<NIP>" and "</NIP>" (11) plus 9. Only a NIP of at
                 // least 10 characters is drawn, and a shorter one is passed over without a
                 // message.
-                if (i.Length > 20)
+                if (wiersz.Length > 20)
                 {
-                    if (i.Substring(0, 5) == "<NIP>")
+                    if (wiersz.Substring(0, 5) == "<NIP>")
                     {
-                        string nipPIT = i.Substring(5, i.LastIndexOf("<") - 5);
+                        string nipPIT = wiersz.Substring(5, wiersz.LastIndexOf("<") - 5);
                         wstawSpacje(nipPIT, 3);
                         e = zmienionyTekst;
                         fi2 = 0;
@@ -465,11 +466,11 @@ namespace WyslijPIT
                 // 25 is the combined length of "<PESEL>" and "</PESEL>" (15) plus 10, so only a
                 // PESEL of at least 11 characters is drawn. It goes to the same spot as the NIP,
                 // with a shorter underscore run at (135, 47) and the label "PESEL".
-                if (i.Length > 25)
+                if (wiersz.Length > 25)
                 {
-                    if (i.Substring(0, 7) == "<PESEL>")
+                    if (wiersz.Substring(0, 7) == "<PESEL>")
                     {
-                        string nipPIT = i.Substring(7, i.LastIndexOf("<") - 7);
+                        string nipPIT = wiersz.Substring(7, wiersz.LastIndexOf("<") - 7);
                         wstawSpacje(nipPIT, 3);
                         e = zmienionyTekst;
                         fi2 = 0;
@@ -515,11 +516,11 @@ namespace WyslijPIT
                     }
 
                 }
-                if (i.Length > 24)
+                if (wiersz.Length > 24)
                 {
-                    if (i.Substring(0, 12) == "<PelnaNazwa>")
+                    if (wiersz.Substring(0, 12) == "<PelnaNazwa>")
                     {
-                        string nazwiskoLubNazwaPodatnika = i.Substring(12, i.LastIndexOf("<") - 12);
+                        string nazwiskoLubNazwaPodatnika = wiersz.Substring(12, wiersz.LastIndexOf("<") - 12);
                         // Names longer than 73 characters with a space before column 66 are split
                         // at a space over two lines. Others are drawn whole on one line at (74, 405).
                         if (nazwiskoLubNazwaPodatnika.Length > 73 && nazwiskoLubNazwaPodatnika.IndexOf(" ") >= 0 && nazwiskoLubNazwaPodatnika.IndexOf(" ") < 66)
@@ -606,14 +607,14 @@ namespace WyslijPIT
             // page at (210, 505), with its underscores at y 489 and no label.
             for (int k = początekPozycjeDane2 + 1; k < końcePozycjeDane2 + 1; k++)
             {
-                i = valuesXML[k].ToString();
+                wiersz = valuesXML[k].ToString();
                 #region wstawienie danych identyfikacyjnych
 
-                if (i.Length > 20)
+                if (wiersz.Length > 20)
                 {
-                    if (i.Substring(0, 5) == "<NIP>")
+                    if (wiersz.Substring(0, 5) == "<NIP>")
                     {
-                        string nipPIT = i.Substring(5, i.LastIndexOf("<") - 5);
+                        string nipPIT = wiersz.Substring(5, wiersz.LastIndexOf("<") - 5);
                         wstawSpacje(nipPIT, 3);
                         e = zmienionyTekst;
                         fi2 = 0;
@@ -644,11 +645,11 @@ namespace WyslijPIT
                         }
                     }
                 }
-                if (i.Length > 25)
+                if (wiersz.Length > 25)
                 {
-                    if (i.Substring(0, 7) == "<PESEL>")
+                    if (wiersz.Substring(0, 7) == "<PESEL>")
                     {
-                        string nipPIT = i.Substring(7, i.LastIndexOf("<") - 7);
+                        string nipPIT = wiersz.Substring(7, wiersz.LastIndexOf("<") - 7);
                         wstawSpacje(nipPIT, 3);
                         e = zmienionyTekst;
                         fi2 = 0;
@@ -685,11 +686,11 @@ namespace WyslijPIT
                 // The bounds for ImiePierwsze and Nazwisko are the two tags' combined length less
                 // one, so an empty value still passes. First name goes to (255, 594) and surname
                 // to (74, 594).
-                if (i.Length > 28)
+                if (wiersz.Length > 28)
                 {
-                    if (i.Substring(0, 14) == "<ImiePierwsze>")
+                    if (wiersz.Substring(0, 14) == "<ImiePierwsze>")
                     {
-                        string imiePodatnika = i.Substring(14, i.LastIndexOf("<") - 14);
+                        string imiePodatnika = wiersz.Substring(14, wiersz.LastIndexOf("<") - 14);
                         e = imiePodatnika;
                         fi2 = 0;
                         odstep = 255;
@@ -705,11 +706,11 @@ namespace WyslijPIT
                         }
                     }
                 }
-                if (i.Length > 20)
+                if (wiersz.Length > 20)
                 {
-                    if (i.Substring(0, 10) == "<Nazwisko>")
+                    if (wiersz.Substring(0, 10) == "<Nazwisko>")
                     {
-                        string nazwiskoPodatnika = i.Substring(10, i.LastIndexOf("<") - 10);
+                        string nazwiskoPodatnika = wiersz.Substring(10, wiersz.LastIndexOf("<") - 10);
                         e = nazwiskoPodatnika;
                         fi2 = 0;
                         odstep = 74;
@@ -726,11 +727,11 @@ namespace WyslijPIT
                     }
                 }
                 // 30 is the length of "<DataUrodzenia>" plus "</DataUrodzenia>" (31) less one.
-                if (i.Length > 30)
+                if (wiersz.Length > 30)
                 {
-                    if (i.Substring(0, 15) == "<DataUrodzenia>")
+                    if (wiersz.Substring(0, 15) == "<DataUrodzenia>")
                     {
-                        string dataUrodzenia = i.Substring(15, i.LastIndexOf("<") - 15);
+                        string dataUrodzenia = wiersz.Substring(15, wiersz.LastIndexOf("<") - 15);
                         string dataUrodzenia2 = "";
                         // Expects a date laid out year-month-day with a four-digit year, e.g.
                         // "1985-03-07". It is redrawn day-month-year, "07-03-1985": the day is the
@@ -767,13 +768,13 @@ namespace WyslijPIT
                 #endregion
 
                 #region adres
-                if (i.Length > 18)
+                if (wiersz.Length > 18)
                 {
-                    if (i.Substring(0, 9) == "<KodKraju")
+                    if (wiersz.Substring(0, 9) == "<KodKraju")
                     {
                         // The value is taken from index 22 up to the last '<'. The opening tag,
                         // attribute included, must therefore be exactly 22 characters long.
-                        string KodKraju = i.Substring(22, i.LastIndexOf("<") - 22);
+                        string KodKraju = wiersz.Substring(22, wiersz.LastIndexOf("<") - 22);
                         // Whatever the code, the text drawn is "POLSKA".
                         if (KodKraju == "PL") { KodKraju = "POLSKA"; } else { KodKraju = "POLSKA"; };
                         e = KodKraju;
@@ -793,11 +794,11 @@ namespace WyslijPIT
                 }
                 // Province, county and commune go to (179, 617), (393, 617) and (74, 640). Each
                 // bound equals the two tags' combined length less one, so empty values pass.
-                if (i.Length > 26)
+                if (wiersz.Length > 26)
                 {
-                    if (i.Substring(0, 13) == "<Wojewodztwo>")
+                    if (wiersz.Substring(0, 13) == "<Wojewodztwo>")
                     {
-                        string Wojewodztwo = i.Substring(13, i.LastIndexOf("<") - 13);
+                        string Wojewodztwo = wiersz.Substring(13, wiersz.LastIndexOf("<") - 13);
                         e = Wojewodztwo;
                         fi2 = 0;
                         odstep = 179;
@@ -813,11 +814,11 @@ namespace WyslijPIT
                         }
                     }
                 }
-                if (i.Length > 16)
+                if (wiersz.Length > 16)
                 {
-                    if (i.Substring(0, 8) == "<Powiat>")
+                    if (wiersz.Substring(0, 8) == "<Powiat>")
                     {
-                        string Powiat = i.Substring(8, i.LastIndexOf("<") - 8);
+                        string Powiat = wiersz.Substring(8, wiersz.LastIndexOf("<") - 8);
                         e = Powiat;
                         fi2 = 0;
                         odstep = 393;
@@ -833,11 +834,11 @@ namespace WyslijPIT
                         }
                     }
                 }
-                if (i.Length > 14)
+                if (wiersz.Length > 14)
                 {
-                    if (i.Substring(0, 7) == "<Gmina>")
+                    if (wiersz.Substring(0, 7) == "<Gmina>")
                     {
-                        string Gmina = i.Substring(7, i.LastIndexOf("<") - 7);
+                        string Gmina = wiersz.Substring(7, wiersz.LastIndexOf("<") - 7);
                         e = Gmina;
                         fi2 = 0;
                         odstep = 74;
@@ -853,14 +854,14 @@ namespace WyslijPIT
                         }
                     }
                 }
-                if (i.Length > 25)
+                if (wiersz.Length > 25)
                 {
                     // Street, house number, flat number, town and postcode are matched together
                     // with their exact poz attribute text. The same tag with another poz value
                     // does not match, and that field stays blank.
-                    if (i.Substring(0, 18) == "<Ulica poz=\"P_23\">")
+                    if (wiersz.Substring(0, 18) == "<Ulica poz=\"P_23\">")
                     {
-                        string Ulica = i.Substring(18, i.LastIndexOf("<") - 18);
+                        string Ulica = wiersz.Substring(18, wiersz.LastIndexOf("<") - 18);
                         e = Ulica;
                         fi2 = 0;
                         // Street goes to x 201, house number to x 453 and flat number to x 508,
@@ -878,11 +879,11 @@ namespace WyslijPIT
                         }
                     }
                 }
-                if (i.Length > 27)
+                if (wiersz.Length > 27)
                 {
-                    if (i.Substring(0, 19) == "<NrDomu poz=\"P_24\">")
+                    if (wiersz.Substring(0, 19) == "<NrDomu poz=\"P_24\">")
                     {
-                        string NrDomu = i.Substring(19, i.LastIndexOf("<") - 19);
+                        string NrDomu = wiersz.Substring(19, wiersz.LastIndexOf("<") - 19);
                         e = NrDomu;
                         fi2 = 0;
                         odstep = 453;
@@ -898,11 +899,11 @@ namespace WyslijPIT
                         }
                     }
                 }
-                if (i.Length > 31)
+                if (wiersz.Length > 31)
                 {
-                    if (i.Substring(0, 21) == "<NrLokalu poz=\"P_25\">")
+                    if (wiersz.Substring(0, 21) == "<NrLokalu poz=\"P_25\">")
                     {
-                        string NrLokalu = i.Substring(21, i.LastIndexOf("<") - 21);
+                        string NrLokalu = wiersz.Substring(21, wiersz.LastIndexOf("<") - 21);
                         e = NrLokalu;
                         fi2 = 0;
                         odstep = 508;
@@ -918,11 +919,11 @@ namespace WyslijPIT
                         }
                     }
                 }
-                if (i.Length > 37)
+                if (wiersz.Length > 37)
                 {
-                    if (i.Substring(0, 24) == "<Miejscowosc poz=\"P_26\">")
+                    if (wiersz.Substring(0, 24) == "<Miejscowosc poz=\"P_26\">")
                     {
-                        string Miejscowosc = i.Substring(24, i.LastIndexOf("<") - 24);
+                        string Miejscowosc = wiersz.Substring(24, wiersz.LastIndexOf("<") - 24);
                         e = Miejscowosc;
                         fi2 = 0;
                         odstep = 74;
@@ -939,11 +940,11 @@ namespace WyslijPIT
                     }
                 }
 
-                if (i.Length > 37)
+                if (wiersz.Length > 37)
                 {
-                    if (i.Substring(0, 24) == "<KodPocztowy poz=\"P_27\">")
+                    if (wiersz.Substring(0, 24) == "<KodPocztowy poz=\"P_27\">")
                     {
-                        string KodPocztowy = i.Substring(24, i.LastIndexOf("<") - 24);
+                        string KodPocztowy = wiersz.Substring(24, wiersz.LastIndexOf("<") - 24);
                         string kodPocztowy = "";
                         bool KodPocztowyInfo = false;
                         // Expects a postcode shaped like "12-345". The two characters before the
@@ -2280,11 +2281,11 @@ namespace WyslijPIT
                 }
 
                 // Position 96 is drawn without an emptiness check, since an empty string simply
-                // draws nothing. iii records whether it held text, so that "0,00" can take its
-                // place further down. The fill loop guarantees the slot is not null here, so
-                // .Length does not throw.
+                // draws nothing. wartoscPoz96 records whether it held text, so that "0,00" can
+                // take its place further down. The fill loop guarantees the slot is not null here,
+                // so .Length does not throw.
                 e = pozycjeSzczeg[96];
-                if (e.Length > 0) iii = e;
+                if (e.Length > 0) wartoscPoz96 = e;
                 fi2 = 1;
                 odstep = -46;
                 py = 660;
@@ -2365,9 +2366,9 @@ namespace WyslijPIT
                         gfx.DrawString(e, xfont1, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(odstep, py, strona.Width, strona.Height), PdfSharp.Drawing.XStringFormats.TopRight);
                     }
                 }
-                // iii is assigned only from position 96. So "0,00" is drawn at -46, y 660, exactly
-                // when that position was empty or absent from the XML.
-                if (iii == "")
+                // wartoscPoz96 is assigned only from position 96. So "0,00" is drawn at -46, y 660,
+                // exactly when that position was empty or absent from the XML.
+                if (wartoscPoz96 == "")
                 {
                     e = "0,00";
                     fi2 = 1;
@@ -2463,12 +2464,12 @@ namespace WyslijPIT
                     }
                 }
 
-                // ii records whether position 105 had text. The "0,00" fallback near the end of
-                // the method depends on it.
+                // wartoscPoz105 records whether position 105 had text. The "0,00" fallback near the
+                // end of the method depends on it.
                 if (pozycjeSzczeg[105] != "")
                 {
                     e = pozycjeSzczeg[105];
-                    if (e.Length > 0) ii = e;
+                    if (e.Length > 0) wartoscPoz105 = e;
                     fi2 = 2;
                     odstep = -39;
                     py = 107;
@@ -2827,9 +2828,9 @@ namespace WyslijPIT
                         gfx.DrawString(e, xfont1, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(odstep, py, strona.Width, strona.Height), PdfSharp.Drawing.XStringFormats.TopRight);
                     }
                 }
-                // ii is assigned only from position 105. So "0,00" is drawn at that position's
-                // place, -39, y 107, exactly when it was empty or absent.
-                if (ii == "")
+                // wartoscPoz105 is assigned only from position 105. So "0,00" is drawn at that
+                // position's place, -39, y 107, exactly when it was empty or absent.
+                if (wartoscPoz105 == "")
                 {
                     e = "0,00";
                     fi2 = 2;
