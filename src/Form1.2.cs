@@ -214,10 +214,10 @@ namespace WyslijPIT
                         // so Substring(11, 4) gives "ABCD". The guard of more than 22 equals the
                         // 23 characters of the two tags with an empty value, so an empty element
                         // still passes and yields "".
-                        string Us = wiersz.Substring(11, wiersz.LastIndexOf("<") - 11);
+                        string kodUS = wiersz.Substring(11, wiersz.LastIndexOf("<") - 11);
                         // zdekodujNazweUS turns the code into the text that is printed; the raw
                         // code itself is not drawn.
-                        tekstParametryPola = zdekodujNazweUS(Us);
+                        tekstParametryPola = zdekodujNazweUS(kodUS);
                         parametr_NumerStrony = 0;
                         parametr_RozpocznijRysowanieWPunktachX = 56;
                         parametr_RozpocznijRysowanieWPunktachY = 295;
