@@ -30,7 +30,6 @@ namespace WyslijPIT
             string e = "";
             int odstep = 0;
             int fi2 = 0;
-            int px = 0;
             int py = 0;
             // Any kolorLiter other than "Red" or "Black" keeps the default 1, which draws in
             // black.
@@ -241,18 +240,17 @@ namespace WyslijPIT
                     e = adnotacje;
                     fi2 = 0;
                     odstep = (334 + fi2);
-                    px = odstep;
                     py = 63;
                     // kolorLiter2 is only ever 0 or 1, so exactly one call of each Red/Black pair
                     // runs. The rectangle is the size of the whole page, so with TopLeft the text
-                    // starts at (px, py) and is not held inside a field box.
+                    // starts at (odstep, py) and is not held inside a field box.
                     if (kolorLiter2 == 0)
                     {
-                        gfx.DrawString(e, xfontUPO, PdfSharp.Drawing.XBrushes.Red, new PdfSharp.Drawing.XRect(px, py, strona.Width, strona.Height), PdfSharp.Drawing.XStringFormats.TopLeft);
+                        gfx.DrawString(e, xfontUPO, PdfSharp.Drawing.XBrushes.Red, new PdfSharp.Drawing.XRect(odstep, py, strona.Width, strona.Height), PdfSharp.Drawing.XStringFormats.TopLeft);
                     }
                     if (kolorLiter2 == 1)
                     {
-                        gfx.DrawString(e, xfontUPO, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(px, py, strona.Width, strona.Height), PdfSharp.Drawing.XStringFormats.TopLeft);
+                        gfx.DrawString(e, xfontUPO, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(odstep, py, strona.Width, strona.Height), PdfSharp.Drawing.XStringFormats.TopLeft);
                     }
                 }
             }
