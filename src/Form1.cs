@@ -468,8 +468,8 @@ namespace WyslijPIT
                 {
                     if (wiersz.Substring(0, 7) == "<PESEL>")
                     {
-                        string nipPIT = wiersz.Substring(7, wiersz.LastIndexOf("<") - 7);
-                        wstawSpacje(nipPIT, 3);
+                        string peselPIT = wiersz.Substring(7, wiersz.LastIndexOf("<") - 7);
+                        wstawSpacje(peselPIT, 3);
                         e = zmienionyTekst;
                         fi2 = 0;
                         odstep = 180;
@@ -647,8 +647,8 @@ namespace WyslijPIT
                 {
                     if (wiersz.Substring(0, 7) == "<PESEL>")
                     {
-                        string nipPIT = wiersz.Substring(7, wiersz.LastIndexOf("<") - 7);
-                        wstawSpacje(nipPIT, 3);
+                        string peselPIT = wiersz.Substring(7, wiersz.LastIndexOf("<") - 7);
+                        wstawSpacje(peselPIT, 3);
                         e = zmienionyTekst;
                         fi2 = 0;
                         odstep = 210;
